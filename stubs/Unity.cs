@@ -1,14 +1,13 @@
-// Stand-in for the Unity player, Google Analytics and Google Mobile Ads: only what the scripts call.
+// Stand-in for the Unity player, Google Analytics and Google Mobile Ads.
 using System;
 using System.Collections;
-using System.Linq;
 using System.Reflection;
 
 namespace UnityEngine.UI { }
 namespace GoogleMobileAds.Api { }
 
 public class GoogleAnalytics {
-	public static GoogleAnalytics instance = new GoogleAnalytics ();
+	public static GoogleAnalytics instance = new ();
 	public void LogScreen (string title) => Console.WriteLine ("Screen " + title);
 }
 
@@ -38,7 +37,7 @@ namespace UnityEngine {
 	}
 
 	public class MonoBehaviour {
-		public Transform transform { get; } = new Transform ();
+		public Transform transform { get; } = new ();
 		object Send (string message) => GetType ().GetTypeInfo ().GetDeclaredMethod (message).Invoke (this, null);
 		public void StartCoroutine (string methodName) {
 			for (var routine = (IEnumerator)Send (methodName); routine.MoveNext (); ) ;
@@ -48,7 +47,7 @@ namespace UnityEngine {
 			var script = (MonoBehaviour)Activator.CreateInstance (Type.GetType (args [0]));
 			foreach (var field in script.GetType ().GetFields ())
 				field.SetValue (script, field.FieldType == typeof (GameObject) ? new GameObject { name = field.Name }
-					: new [] { 1, 2, 3 }.Select (i => new GameObject { name = field.Name + i }).ToArray ());
+					: Array.ConvertAll (new [] { 1, 2, 3 }, i => new GameObject { name = field.Name + i }));
 			script.Send ("Start");
 			foreach (var message in args [1..])
 				script.Send (message);
