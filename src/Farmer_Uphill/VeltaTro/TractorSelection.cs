@@ -24,10 +24,14 @@ public class TractorSelection : MonoBehaviour {
 
 	public void LeftButton()
 	{
+		PlayerPrefs.SetInt ("Tractor", PlayerPrefs.GetInt ("Tractor") - 1);
+		Set ();
 	}
 	
 	public void RightButton()
 	{
+		PlayerPrefs.SetInt ("Tractor", PlayerPrefs.GetInt ("Tractor") + 1);
+		Set ();
 	}
 
 	public void NextButton()
@@ -53,9 +57,10 @@ public class TractorSelection : MonoBehaviour {
 
 	public void Set()
 	{
-		if (PlayerPrefs.GetInt ("Tractor") == 0) {
-			leftBtn.SetActive (false);
-			Tractors [0].gameObject.SetActive (true);
-		}
+		int tractor = PlayerPrefs.GetInt ("Tractor");
+		leftBtn.SetActive (tractor > 0);
+		rightBtn.SetActive (tractor < Tractors.Length - 1);
+		for (int i = 0; i < Tractors.Length; i++)
+			Tractors [i].gameObject.SetActive (i == tractor);
 	}
 }
