@@ -53,6 +53,7 @@ public class TractorSelection : MonoBehaviour {
 	}
 	public void noButton()
 	{
+		unlockDialogue.SetActive (false);
 	}
 
 	public void Set()
