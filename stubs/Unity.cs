@@ -14,7 +14,6 @@ public class GoogleAnalytics {
 namespace UnityEngine {
 	public class GameObject {
 		public string name;
-		public GameObject gameObject => this;
 		public void SetActive (bool value) => Console.WriteLine (name + " " + value);
 	}
 

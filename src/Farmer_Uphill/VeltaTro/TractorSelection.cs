@@ -62,6 +62,6 @@ public class TractorSelection : MonoBehaviour {
 		leftBtn.SetActive (tractor > 0);
 		rightBtn.SetActive (tractor < Tractors.Length - 1);
 		for (int i = 0; i < Tractors.Length; i++)
-			Tractors [i].gameObject.SetActive (i == tractor);
+			Tractors [i].SetActive (i == tractor);
 	}
 }
